@@ -450,7 +450,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
                 HtmlControl divElem = (HtmlControl)e.Row.Cells[4].FindControl("divshow");
 
                 linkAnchorElem.Attributes["rel"] = string.Format(divElem.ClientID);
-                divElem.Attributes["style"] = "visibility:hidden; width: 250px;border-right: #f0e2a9 2px solid; border-top: #f0e2a9 2px solid;visibility: hidden; border-left: #f0e2a9 2px solid;border-bottom: #f0e2a9 2px solid;position: absolute; background-color: #fffae6; left: 586px; top: 16px;";
+                divElem.Attributes["style"] = "visibility:hidden; width: 250px;border-right: #f0e2a9 2px solid; border-top: #f0e2a9 2px solid; border-left: #f0e2a9 2px solid;border-bottom: #f0e2a9 2px solid;position: absolute; background-color: #fffae6; left: 586px; top: 16px;";
                 linkAnchorElem.Attributes.Add("onmouseover", "Javascript:return dropDown.init('" + linkAnchorElem.ClientID + "', 'right-bottom','500');dropDownClose(id);");
                 
                 
