@@ -1,8 +1,9 @@
 -- The site's database: the tables and columns that its pages read.
 
 -- First page (CustomerSearchBanquet.aspx)
+-- HotelID is text: the page copies the ids into a string[] (DG_Hotel_ItemCommand).
 CREATE TABLE Hot_HotelDetails (
-    HotelID int NOT NULL PRIMARY KEY,
+    HotelID varchar(50) NOT NULL PRIMARY KEY,
     HotelName varchar(100),
     Star int,
     HotelCountry varchar(50),
@@ -22,7 +23,7 @@ CREATE TABLE Hot_HotelDetails (
 )
 GO
 CREATE TABLE Hot_RoomNumber (
-    HotelID int NOT NULL,
+    HotelID varchar(50) NOT NULL,
     RoomType varchar(50),
     Person int,
     Rate int
