@@ -179,6 +179,11 @@ public class TdsServer
 
     byte[] Rpc(byte[] message)
     {
+        return Answer(DoneProc, (out int affected) => Call(message, out affected));
+    }
+
+    List<ResultSet> Call(byte[] message, out int affected)
+    {
         BinaryReader r = new BinaryReader(new MemoryStream(message), Encoding.Unicode);
         r.BaseStream.Position = r.ReadInt32();
         ushort nameLength = r.ReadUInt16();
@@ -193,11 +198,9 @@ public class TdsServer
         }
         if (procedure.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
         {
-            string statement = (string)parameters[0].Value;
-            Dictionary<string, object> values = parameters.Skip(2).ToDictionary(p => p.Key, p => p.Value);
-            return Answer(DoneProc, (out int affected) => database.Execute(statement, values, out affected));
+            return database.Execute((string)parameters[0].Value, parameters.Skip(2).ToDictionary(p => p.Key, p => p.Value), out affected);
         }
-        return Answer(DoneProc, (out int affected) => database.Call(procedure, parameters.ToDictionary(p => p.Key, p => p.Value), out affected));
+        return database.Call(procedure, parameters.ToDictionary(p => p.Key, p => p.Value), out affected);
     }
 
     /// <summary>A parameter's TYPE_INFO and value: INTN, NVARCHAR and VARCHAR (PLP for MAX).</summary>
