@@ -29,7 +29,19 @@ stubs/bin/SqlServer.exe: stubs/SqlServer/*.cs
 	mkdir -p stubs/bin
 	$(MCS) -out:$@ -r:System.Data.dll -r:Mono.Data.Sqlite.dll $^
 
+build/Tests.dll: tests/*.cs
+	mkdir -p build
+	$(MCS) -t:library -out:$@ -r:System.Data.dll -r:System.Web.dll -pkg:nunit $^
+
+# Serves the site on http://127.0.0.1:8080/ with a fresh database (and DATA=file.sql), until Ctrl-C.
+run: all
+	host/serve $(DATA)
+
+# Starts the servers, runs every test against them, stops them; fails on any failure.
+test: all build/Tests.dll
+	host/serve -- nunit-console -nologo -noresult build/Tests.dll
+
 clean:
 	rm -rf build $(BIN) stubs/bin
 
-.PHONY: all clean
+.PHONY: all run test clean
