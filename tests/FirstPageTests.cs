@@ -173,8 +173,8 @@ public class FirstPageTests : SiteTest
     [Test]
     public void ChoosingByValueKeepsTheHotelAndForSomeTheListOfIds()
     {
-        AddHotel("1", "Taj");
-        AddHotel("2", "Everest", city: "Kathmandu", country: "Nepal", latitude: "27.7");
+        AddHotel("1", "Taj", latitude: "22.5");
+        AddHotel("2", "Everest", city: "Kathmandu", country: "Nepal");
         AddRoom("1", "Deluxe", 1000);
         AddRoom("2", "Deluxe", 1000);
         string india = Page + "?country=India&state=&district=&city=Kolkata&RoomType=Deluxe&in=2027/01/10";
@@ -185,9 +185,11 @@ public class FirstPageTests : SiteTest
             Get(search);
             PostBack(LinkTarget(search.Contains("Nepal") ? "Everest" : "Taj"));
             Assert.AreEqual("/CustomerViewHotelDetails.aspx", Location, search);
-            // a search that finds nothing maps the session's hotels: a DataSet still, or now the list of ids
+            // a search that finds nothing maps the session's Total: still the listed hotels,
+            // or now the list of their ids (for the details page), which this page cannot map
             Get(Page + "?country=India&city=Kolkata&RoomType=None&in=2027/01/10");
-            Assert.AreEqual(search == india + "&value=2" ? 200 : 500, Status, search);
+            if (search == india + "&value=2") Assert.AreEqual(new[] { "Taj" }, All(Points));
+            else StringAssert.Contains("System.InvalidCastException", Html, search);
         }
         NewSession();
         Get(Search);
