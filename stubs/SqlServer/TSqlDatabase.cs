@@ -48,9 +48,12 @@ public class TSqlDatabase
     public List<ResultSet> Call(string procedure, Dictionary<string, object> parameters, out int affected)
     {
         KeyValuePair<string[], string> found;
-        if (!procedures.TryGetValue(procedure.Trim('[', ']'), out found))
+        lock (connection)
         {
-            throw new Exception("Could not find stored procedure '" + procedure + "'.");
+            if (!procedures.TryGetValue(procedure.Trim('[', ']'), out found))
+            {
+                throw new Exception("Could not find stored procedure '" + procedure + "'.");
+            }
         }
         foreach (string name in found.Key)
         {
@@ -67,17 +70,14 @@ public class TSqlDatabase
         List<ResultSet> sets = new List<ResultSet>();
         affected = -1;
         Match create = CreateProcedure.Match(sql);
-        if (create.Success)
-        {
-            string[] names = Regex.Matches(create.Groups["parameters"].Value, @"@\w+").Cast<Match>().Select(m => m.Value).ToArray();
-            lock (procedures)
-            {
-                procedures[create.Groups["name"].Value.Trim('[', ']')] = new KeyValuePair<string[], string>(names, create.Groups["body"].Value);
-            }
-            return sets;
-        }
         lock (connection)
         {
+            if (create.Success)
+            {
+                string[] names = Regex.Matches(create.Groups["parameters"].Value, @"@\w+").Cast<Match>().Select(m => m.Value).ToArray();
+                procedures[create.Groups["name"].Value.Trim('[', ']')] = new KeyValuePair<string[], string>(names, create.Groups["body"].Value);
+                return sets;
+            }
             using (SqliteCommand command = new SqliteCommand(Translate(sql), connection))
             {
                 foreach (KeyValuePair<string, object> parameter in parameters)
@@ -134,7 +134,7 @@ public class TSqlDatabase
     }
 
     /// <summary>Rewrites T-SQL into SQLite's dialect where the two read the same text differently.</summary>
-    public static string Translate(string sql)
+    static string Translate(string sql)
     {
         List<string> tokens = Tokens.Matches(sql).Cast<Match>().Select(m => m.Value).ToList();
         // cast(x as varchar[(n)]) -> tsql_varchar(x)

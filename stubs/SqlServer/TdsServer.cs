@@ -16,7 +16,7 @@ public class TdsServer
 {
     const byte Done = 0xFD, DoneProc = 0xFE, DoneInProc = 0xFF;
     const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttention = 0x20;
-    // SQL_Windows1252_General_CP1_CI_AS
+    // SQL_Latin1_General_CP1_CI_AS
     static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
     static readonly Encoding Windows1252 = Encoding.GetEncoding(1252);
 
