@@ -104,7 +104,7 @@ public class FirstPageTests : SiteTest
     }
 
     [Test]
-    public void SecondPageNumbersItsHotelsFrom21()
+    public void GridPageTwoNumbersItsHotelsFrom21()
     {
         for (int i = 1; i <= 21; i++)
         {
