@@ -1149,7 +1149,7 @@ namespace ASP
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(ASP.customersearchbanquet_aspx @__ctrl) {
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             System.Web.UI.IParserAccessor @__parser= ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\" >\r\n"));
