@@ -65,7 +65,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
         string RoomType = Request.QueryString["RoomType"].ToString();
 
         span1.InnerText ="Hotel List For ";
-        lbl_country.Text = country;
+        lbl_country.Text = HttpUtility.HtmlEncode(country);
 
         AddHotelRoom cvh = new AddHotelRoom();
         if (city != "--Select--")

@@ -37,6 +37,11 @@ public class FirstPageTests : SiteTest
         foreach (string id in new[] { "1", "2", "3" }) AddRoom(id, "Deluxe", 1000);
         Get(Page + "?country=India&city=--Select--&RoomType=Deluxe&in=2027/01/10");
         Assert.AreEqual(new[] { "Taj", "Oberoi" }, All(Names));
+        AddHotel("4", "Hilton", city: "Port of Spain", country: "Trinidad & Tobago");
+        AddRoom("4", "Deluxe", 1000);
+        Get(Page + "?country=Trinidad+%26+Tobago&city=--Select--&RoomType=Deluxe&in=2027/01/10");
+        Assert.AreEqual(new[] { "Hilton" }, All(Names));
+        Assert.AreEqual(new[] { "Trinidad &amp; Tobago" }, All("lbl_country\" style=\"[^\"]*\">([^<]*)<"));
     }
 
     [Test]
