@@ -248,11 +248,12 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
 
                 TimeSpan ts = CalDateInfo - Convert.ToDateTime(DateTime.Now.ToString("yyyy/MM/dd"));
                 timediff = Math.Round(Convert.ToDecimal(ts.TotalDays), 0);
-                if (Convert.ToInt32(selectProc.Tables[0].Rows[0]["ReleasePeriod"].ToString()) != 0)
+                if (selectProc.Tables[0].Rows.Count > 0 && Convert.ToInt32(selectProc.Tables[0].Rows[0]["ReleasePeriod"].ToString()) != 0)
                 {
                     if (Convert.ToInt32(selectProc.Tables[0].Rows[0]["ReleasePeriod"].ToString()) < 0)
                     {
                         Response.Write("<script language='JavaScript'>alert('Sorry Booking Is Not Available For Selected Dates As Per Your Request.');</script>");
+                        return;
                     }
                     int value2 = Convert.ToInt32(selectProc.Tables[0].Rows[0]["ReleasePeriod"].ToString());
                     try
@@ -263,23 +264,27 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
                             if (Convert.ToInt32(timediff) < Convert.ToInt32(selectProc.Tables[0].Rows[0]["ReleasePeriod"].ToString()))
                             {
                                 Response.Write("<script language='JavaScript'>alert('Sorry Booking Is Not Available For Selected Dates As Per Your Request.');</script>");
+                                return;
                             }
                             else
                             {
                                 if (Convert.ToInt32(timediff) < CutOffDay)
                                 {
                                     Response.Write("<script language='JavaScript'>alert('Sorry for late Closer for the Booking Please Contact Reservation Department as soon as Possible ');</script>");
+                                    return;
                                 }
                             }
                         }
                         else if (Convert.ToDecimal(timediff) < Convert.ToDecimal(value2))
                         {
                             Response.Write("<script language='JavaScript'>alert('Sorry Booking Is Not Available For Selected Dates As Per Your Request.');</script>");
+                            return;
                         }
                         else
                             if (Convert.ToInt32(timediff) < CutOffDay)
                             {
                                 Response.Write("<script language='JavaScript'>alert('Sorry for late Closer for the Booking, Please Contact Reservation Department as soon as Possible');</script>");
+                                return;
                             }
                     }
                     catch
@@ -304,6 +309,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
                         catch
                         {
                             Response.Write("<script language='JavaScript'>alert('Sorry for late Closer for the Booking Please Contact Reservation Department ');</script>");
+                            return;
                         }
                     }
                 }

@@ -59,6 +59,10 @@ public class SecondPageTests : SiteTest
         Assert.AreEqual("/RoomDetailsForCustomerOther.aspx", Location);
         Assert.AreEqual("another session", Sql("select SessionId from TmpBooking"));
         Assert.AreEqual(1L, Sql("select count(*) from TmpBooking"));
+        AddHotel(2, "Park", "Kolkata");
+        Get(stay);
+        PostBack(LinkTarget("Park"));
+        Assert.AreEqual("/RoomDetailsForCustomerOther.aspx", Location, "a hotel without a rate plan");
     }
 
     [Test]
@@ -87,14 +91,15 @@ public class SecondPageTests : SiteTest
     }
 
     [Test]
-    public void StayInsideTheReleasePeriodStillGoesToTheRooms()
+    public void StayInsideTheReleasePeriodIsRefused()
     {
         AddHotel(1, "Taj", "Kolkata");
-        Sql("insert into mRatePlan values (1, 1, 5, 3); insert into mRatePlan values (1, 2, 2, 30)");
+        Sql("insert into mRatePlan values (1, 1, 0, 0); insert into mRatePlan values (1, 2, 2, 30)");
         Get(Page + "?ct=Kolkata:Kolkata&in=" + Day(1) + "&out=" + Day(2));
         Sql("insert into TmpBooking values (@p0)", SessionId);
         PostBack(LinkTarget("Taj"));
-        Assert.AreEqual("/RoomDetailsForCustomerOther.aspx", Location);
-        Assert.AreEqual(0L, Sql("select count(*) from TmpBooking"));
+        Assert.AreEqual(200, Status);
+        StringAssert.StartsWith("<script language='JavaScript'>alert('Sorry Booking Is Not Available For Selected Dates As Per Your Request.');</script>", Html);
+        Assert.AreEqual(1L, Sql("select count(*) from TmpBooking"));
     }
 }
