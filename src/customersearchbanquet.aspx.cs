@@ -36,7 +36,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
                 PopulateHotels("", "", "", "");
             }
             showBubbleImage();
-            if (Session["Total"] != null)
+            if (Session["Total"] is System.Data.DataSet)
             {
                 ShowHotelsGoogleMap((System.Data.DataSet)Session["Total"]);
             }

@@ -179,7 +179,7 @@ public class FirstPageTests : SiteTest
     public void ChoosingByValueKeepsTheHotelAndForSomeTheListOfIds()
     {
         AddHotel("1", "Taj", latitude: "22.5");
-        AddHotel("2", "Everest", city: "Kathmandu", country: "Nepal");
+        AddHotel("2", "Everest", city: "Kathmandu", country: "Nepal", latitude: "27.7");
         AddRoom("1", "Deluxe", 1000);
         AddRoom("2", "Deluxe", 1000);
         string india = Page + "?country=India&state=&district=&city=Kolkata&RoomType=Deluxe&in=2027/01/10";
@@ -190,11 +190,11 @@ public class FirstPageTests : SiteTest
             Get(search);
             PostBack(LinkTarget(search.Contains("Nepal") ? "Everest" : "Taj"));
             Assert.AreEqual("/CustomerViewHotelDetails.aspx", Location, search);
-            // a search that finds nothing maps the session's Total: still the listed hotels,
-            // or now the list of their ids (for the details page), which this page cannot map
+            // a search that finds nothing maps the session's Total when it still holds the listed hotels;
+            // when it holds the list of their ids (for the details page), every active hotel
             Get(Page + "?country=India&city=Kolkata&RoomType=None&in=2027/01/10");
             if (search == india + "&value=2") Assert.AreEqual(new[] { "Taj" }, All(Points));
-            else StringAssert.Contains("System.InvalidCastException", Html, search);
+            else Assert.AreEqual(new[] { "Taj", "Everest" }, All(Points), search);
         }
         NewSession();
         Get(Search);
