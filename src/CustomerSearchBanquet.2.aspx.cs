@@ -177,7 +177,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
         }
         else if ((no == 0))
         {
-            if (WebService.DBInterface != "data source=203.0.113.10,7970;initial catalog=HotelDbAlt;uid=dbuser;password=<password>;persist security info=True;")
+            if (WebService.DBInterface != "data source=203.0.113.10,1444;initial catalog=HotelDb;uid=dbuser;password=<password>;persist security info=True;")
             {
                 Hotels = "select Distinct h.HotelId from mHotel h, mRoomType rt where h.HotelId = rt.HotelId";
                 pCode = "exec spu_Hotelsearch_List '','','" + SqlText(IN) + "','" + SqlText(OUT) + "','1','" + Hotels + "'";
