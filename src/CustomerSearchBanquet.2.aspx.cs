@@ -158,6 +158,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
         {
             string[] split = (Convert.ToString(Request.QueryString["ct"]).Split(":".ToCharArray()));
             string city = split[1].ToString();
+            HttpContext.Current.Session["Session_CityId"] = city;
             if (WebService.DBInterface != "data source=203.0.113.10,1444;initial catalog=HotelDb;uid=dbuser;password=<password>;persist security info=True;")
             {
                 Hotels = "select Distinct h.HotelId from mHotel h, mRoomType rt where h.HotelId = rt.HotelId and h.HotelCity = '" + SqlText(city) + "'";
@@ -328,6 +329,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
         {
             return;
         }
+        BindHotel();
     }
     #endregion
 
