@@ -13,7 +13,7 @@ using System.Net.Security;
 
 public partial class CustomerSearchBanquet : System.Web.UI.Page
 {
-    private static int slno;
+    private int slno;
 
     protected void Page_Load(object sender, EventArgs e)
     {
