@@ -184,6 +184,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
             slno = 0;
         }
         ShowHotel();
+        showBubbleImage();
      }
     /// <summary>
     /// This function is used to show the image as a Bubble Style
