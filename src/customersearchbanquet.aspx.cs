@@ -159,7 +159,8 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            ex.Message.ToString();
+            lblMsg.Visible = true;
+            lblMsg.Text = ex.Message.ToString();
         }
         finally
         {
