@@ -8,8 +8,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
 
 public partial class CustomerSearchBanquet : System.Web.UI.Page
 {
@@ -24,10 +22,6 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
             try
             {
                 slno = 0;
-                if (Session["UserNameInfo"] != null)
-                {
-                    Session["UserNameInfo"].ToString();
-                }
                 ShowHotel();
             }
            
@@ -36,9 +30,9 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
                 PopulateHotels("", "", "", "");
             }
             showBubbleImage();
-            if (Session["Total"] is System.Data.DataSet)
+            if (Session["Total"] is DataSet)
             {
-                ShowHotelsGoogleMap((System.Data.DataSet)Session["Total"]);
+                ShowHotelsGoogleMap((DataSet)Session["Total"]);
             }
             else
             {
@@ -56,7 +50,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
    
     void ShowHotel()
     {
-        Session["SEARCHURL"] = Request.RawUrl.ToString();
+        Session["SEARCHURL"] = Request.RawUrl;
         SqlConnection ob = new SqlConnection(CommonConnection.Connection());
         SqlDataAdapter da = new SqlDataAdapter();
         DataSet ds = new DataSet();
@@ -67,7 +61,6 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
         span1.InnerText ="Hotel List For ";
         lbl_country.Text = HttpUtility.HtmlEncode(country);
 
-        AddHotelRoom cvh = new AddHotelRoom();
         if (city != "--Select--")
         {
             da = new SqlDataAdapter ("select distinct hd.HotelID,hd.HotelName,hd.Star,hd.HotelCountry,hd.HotelCity,hd.HotelAddress,hd.HotelPhoneNo,hd.ImageURL,hd.ImageURL2,hd.CommissionBasic from Hot_HotelDetails hd where hd.HotelCountry=@HotelCountry and hd.HotelCity=@HotelCity and hd.Active='1' and hd.HotelID in(select HotelID from Hot_RoomNumber where RoomType=@RoomType)", ob);
@@ -160,7 +153,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
         catch (Exception ex)
         {
             lblMsg.Visible = true;
-            lblMsg.Text = ex.Message.ToString();
+            lblMsg.Text = ex.Message;
         }
         finally
         {
@@ -195,7 +188,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
         
         for (int i = 0; i < DG_Hotel.Items.Count; i++)
         {
-            string PctureURL = ((System.Web.UI.HtmlControls.HtmlAnchor)DG_Hotel.Items[i].Cells[0].FindControl("lightbox")).HRef;
+            string PctureURL = ((HtmlAnchor)DG_Hotel.Items[i].Cells[0].FindControl("lightbox")).HRef;
             if (PctureURL != "HotelPicture/NoPicture.jpg" && PctureURL!="")
             {
                 ImageButton imgImageButton = (ImageButton)DG_Hotel.Items[i].Cells[0].FindControl("HotelImage");
@@ -304,7 +297,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
             }
             catch (Exception e2)
             {
-                if (e2.Message.ToString() != "Thread was being aborted.")
+                if (e2.Message != "Thread was being aborted.")
                 {
                     PopulateHotels("", "", "", "");
                 }
@@ -389,7 +382,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
         catch (Exception e2)
         {
             lblMsg.Visible = true;
-            lblMsg.Text = e2.Message.ToString();
+            lblMsg.Text = e2.Message;
         }
         finally
         {
@@ -451,7 +444,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
                 HtmlAnchor linkAnchorElem = (HtmlAnchor)e.Row.Cells[4].FindControl("link");
                 HtmlControl divElem = (HtmlControl)e.Row.Cells[4].FindControl("divshow");
 
-                linkAnchorElem.Attributes["rel"] = string.Format(divElem.ClientID);
+                linkAnchorElem.Attributes["rel"] = divElem.ClientID;
                 divElem.Attributes["style"] = "visibility:hidden; width: 250px;border-right: #f0e2a9 2px solid; border-top: #f0e2a9 2px solid; border-left: #f0e2a9 2px solid;border-bottom: #f0e2a9 2px solid;position: absolute; background-color: #fffae6; left: 586px; top: 16px;";
                 linkAnchorElem.Attributes.Add("onmouseover", "Javascript:return dropDown.init('" + linkAnchorElem.ClientID + "', 'right-bottom','500');dropDownClose(id);");
                 
@@ -459,7 +452,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
             }
         }
     }
-    private void ShowHotelsGoogleMap(System.Data.DataSet dst)
+    private void ShowHotelsGoogleMap(DataSet dst)
     {
         GoogleMapForASPNet1.GoogleMapObject.APIKey = "YOUR_GOOGLE_MAPS_API_KEY";
         GoogleMapForASPNet1.GoogleMapObject.APIVersion = "2";
