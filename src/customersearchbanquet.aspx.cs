@@ -93,9 +93,9 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
                 for (int i = 0; i < DG_Hotel.Items.Count; i++)
                 {
                     string HId = DG_Hotel.DataKeys[i].ToString();
-                    AddHotelRoom cvh1 = new AddHotelRoom();
-                    cvh1.HotelID = HId;
-                    ds = cvh1.GetCurrencyMode();
+                    AddHotelRoom hotelRoom = new AddHotelRoom();
+                    hotelRoom.HotelID = HId;
+                    ds = hotelRoom.GetCurrencyMode();
                     string Cur = "Indian Rupees";
                     if (ds.Tables[0].Rows.Count > 0)
                     {
@@ -188,14 +188,14 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
         
         for (int i = 0; i < DG_Hotel.Items.Count; i++)
         {
-            string PctureURL = ((HtmlAnchor)DG_Hotel.Items[i].Cells[0].FindControl("lightbox")).HRef;
-            if (PctureURL != "HotelPicture/NoPicture.jpg" && PctureURL!="")
+            string PictureURL = ((HtmlAnchor)DG_Hotel.Items[i].Cells[0].FindControl("lightbox")).HRef;
+            if (PictureURL != "HotelPicture/NoPicture.jpg" && PictureURL!="")
             {
                 ImageButton imgImageButton = (ImageButton)DG_Hotel.Items[i].Cells[0].FindControl("HotelImage");
                 string HotelName = ((LinkButton)DG_Hotel.Items[i].Cells[0].FindControl("lnk_name")).Text;
                 string hotelcountry = ((Label)DG_Hotel.Items[i].Cells[0].FindControl("lbl_country")).Text;
                 string hoteladdress = ((Label)DG_Hotel.Items[i].Cells[0].FindControl("lbl_address")).Text;
-                imgImageButton.Attributes["onmouseover"] = "showtrail('" + HttpUtility.JavaScriptStringEncode(PctureURL) + "','Book Now',1,'" + HttpUtility.JavaScriptStringEncode(HotelName) + "','" + HttpUtility.JavaScriptStringEncode(hotelcountry) + "','" + HttpUtility.JavaScriptStringEncode(hoteladdress) + "')";
+                imgImageButton.Attributes["onmouseover"] = "showtrail('" + HttpUtility.JavaScriptStringEncode(PictureURL) + "','Book Now',1,'" + HttpUtility.JavaScriptStringEncode(HotelName) + "','" + HttpUtility.JavaScriptStringEncode(hotelcountry) + "','" + HttpUtility.JavaScriptStringEncode(hoteladdress) + "')";
             }
             if (DataClass.Offers() == "1")
             {
@@ -213,13 +213,13 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
 
         if (e.CommandName == "Hotel")
         {
-            string hotelName = DG_Hotel.DataKeys[e.Item.ItemIndex].ToString();
+            string hotelId = DG_Hotel.DataKeys[e.Item.ItemIndex].ToString();
             try
             {
 
                 if (Request.QueryString["value"].ToString() == "1")
                 {
-                    Session["HotelId"] = hotelName;
+                    Session["HotelId"] = hotelId;
                     Response.Redirect("CustomerViewHotelDetails.aspx");
                 }
                 else if(Request.QueryString["value"].ToString()== "2")
@@ -232,28 +232,28 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
 
                     if ((country == "India" && State == "")||(country=="India" && State=="--Select--"))
                     {
-                        Session["HotelId"] = hotelName;
+                        Session["HotelId"] = hotelId;
                         Response.Redirect("CustomerViewHotelDetails.aspx");
                     }
                     else if ((country == "") || (country == "India" && State == "") || (country == "India" && State == "--Select--"))
                     {
-                        Session["HotelId"] = hotelName;
+                        Session["HotelId"] = hotelId;
                         Response.Redirect("CustomerViewHotelDetails.aspx");
                     }
                     else
                     {
-                        Session["HotelID"] = hotelName;
+                        Session["HotelID"] = hotelId;
 
                         DataSet dst = (DataSet)Session["Total"];
                         int no = 0;
                         int NumberOfHotel = dst.Tables[0].Rows.Count;
-                        string[] HotelId = new string[NumberOfHotel];
+                        string[] hotelIds = new string[NumberOfHotel];
                         if (NumberOfHotel > 0)
                         {
                             for (int i = 0; i <= NumberOfHotel - 1; i++)
                             {
-                                HotelId.SetValue(dst.Tables[0].Rows[i]["HotelID"], i);
-                                if (dst.Tables[0].Rows[i]["HotelID"].ToString() == hotelName)
+                                hotelIds.SetValue(dst.Tables[0].Rows[i]["HotelID"], i);
+                                if (dst.Tables[0].Rows[i]["HotelID"].ToString() == hotelId)
                                 {
                                     no = i;
                                 }
@@ -263,25 +263,25 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
 
                         Session["no"] = no;
 
-                        Session["Total"] = HotelId;
+                        Session["Total"] = hotelIds;
                         Response.Redirect("CustomerViewHotelDetails.aspx");
 
                     }
                 }
                 else if (Request.QueryString["value"].ToString() == "3")
                 {
-                    Session["HotelID"] = hotelName;
+                    Session["HotelID"] = hotelId;
 
                     DataSet dst = (DataSet)Session["Total"];
                     int no = 0;
                     int NumberOfHotel = dst.Tables[0].Rows.Count;
-                    string[] HotelId = new string[NumberOfHotel];
+                    string[] hotelIds = new string[NumberOfHotel];
                     if (NumberOfHotel > 0)
                     {
                         for (int i = 0; i <= NumberOfHotel - 1; i++)
                         {
-                            HotelId.SetValue(dst.Tables[0].Rows[i]["HotelID"], i);
-                            if (dst.Tables[0].Rows[i]["HotelID"].ToString() == hotelName)
+                            hotelIds.SetValue(dst.Tables[0].Rows[i]["HotelID"], i);
+                            if (dst.Tables[0].Rows[i]["HotelID"].ToString() == hotelId)
                             {
                                 no = i;
                             }
@@ -291,7 +291,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
 
                     Session["no"] = no;
 
-                    Session["Total"] = HotelId;
+                    Session["Total"] = hotelIds;
                     Response.Redirect("CustomerViewHotelDetails.aspx");
                 }
             }
@@ -410,18 +410,18 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
         {
             try
             {
-                int mCartItems = Convert.ToInt32(((HiddenField)DG_Hotel.Items[j].FindControl("HiddenField_Star")).Value);
+                int stars = Convert.ToInt32(((HiddenField)DG_Hotel.Items[j].FindControl("HiddenField_Star")).Value);
 
-                for (int i = 0; i < mCartItems; i++)
+                for (int i = 0; i < stars; i++)
                 {
-                    Image NewHeaderImage = new Image();
+                    Image starImage = new Image();
 
-                    NewHeaderImage.ID = "NewImage" + i.ToString();
+                    starImage.ID = "NewImage" + i.ToString();
 
-                    NewHeaderImage.ImageUrl = "IMAGE/star.gif";
+                    starImage.ImageUrl = "IMAGE/star.gif";
 
                     PlaceHolder ph = (PlaceHolder)DG_Hotel.Items[j].FindControl("PlaceHolder_Star");
-                    ph.Controls.Add(NewHeaderImage);
+                    ph.Controls.Add(starImage);
 
 
 
