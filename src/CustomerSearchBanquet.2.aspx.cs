@@ -135,7 +135,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
 
         if (Request.QueryString["in"] != null)
         {
-            IN = Request.QueryString["in"].ToString();
+            IN = Request.QueryString["in"];
         }
         else
         {
@@ -144,7 +144,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
 
         if (Request.QueryString["out"] != null)
         {
-            OUT = Request.QueryString["out"].ToString();
+            OUT = Request.QueryString["out"];
         }
         else
         {
@@ -156,8 +156,8 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
 
         if (no > 0)
         {
-            string[] split = (Convert.ToString(Request.QueryString["ct"]).Split(":".ToCharArray()));
-            string city = split[1].ToString();
+            string[] split = Request.QueryString["ct"].Split(':');
+            string city = split[1];
             HttpContext.Current.Session["Session_CityId"] = city;
             if (WebService.DBInterface != "data source=203.0.113.10,1444;initial catalog=HotelDb;uid=dbuser;password=<password>;persist security info=True;")
             {
@@ -172,11 +172,11 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
             }
             DG_Hotel.DataSource = dsImage;
             DG_Hotel.DataBind();
-            lbl_country.Text = HttpUtility.HtmlEncode(split[0].ToString());
+            lbl_country.Text = HttpUtility.HtmlEncode(split[0]);
             lblMsg.Text = DG_Hotel.Items.Count.ToString() + " Hotel(s) in " + lbl_country.Text + " as per your request";
             HttpContext.Current.Session["DataAvailable"] = "Yes";
         }
-        else if ((no == 0))
+        else if (no == 0)
         {
             if (WebService.DBInterface != "data source=203.0.113.10,1444;initial catalog=HotelDb;uid=dbuser;password=<password>;persist security info=True;")
             {
@@ -276,7 +276,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
                                 }
                             }
                         }
-                        else if (Convert.ToDecimal(timediff) < Convert.ToDecimal(value2))
+                        else if (timediff < value2)
                         {
                             Response.Write("<script language='JavaScript'>alert('Sorry Booking Is Not Available For Selected Dates As Per Your Request.');</script>");
                             return;
