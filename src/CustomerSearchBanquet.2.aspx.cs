@@ -14,10 +14,10 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
     #region "DECLARATION"
     WebService WS = new WebService();
     string Hotels;
-    DataSet dsImage = new DataSet();
+    DataSet dsHotels = new DataSet();
     WebService wbs = new WebService();
-    DataSet selectProc = new DataSet();
-    DataSet DS2 = new DataSet();
+    DataSet ratePlan = new DataSet();
+    DataSet dsHotelListing = new DataSet();
     string pCode;
     string IN = "", OUT = "";
     #endregion
@@ -71,9 +71,9 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
             pCode = "exec spu_Hotelsearch_List '" + SqlText(City) + "','" + SqlText(Area) + "','" + SqlText(cin) + "','" + SqlText(cot) + "','" + SqlText(cal_count) + "','" + Hotels + "'";
         }
 
-        DS2 = wbs.GetDataSet(pCode);
+        dsHotelListing = wbs.GetDataSet(pCode);
 
-        DG_Hotel.DataSource = DS2;
+        DG_Hotel.DataSource = dsHotelListing;
         DG_Hotel.DataBind();
 
         if (City.Trim().Length == 0 && Area.Trim().Length == 0)
@@ -163,14 +163,14 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
             {
                 Hotels = "select Distinct h.HotelId from mHotel h, mRoomType rt where h.HotelId = rt.HotelId and h.HotelCity = '" + SqlText(city) + "'";
                 pCode = "exec spu_Hotelsearch_List '" + SqlText(city) + "','','" + SqlText(IN) + "','" + SqlText(OUT) + "','','" + Hotels + "'";
-                dsImage = wbs.GetDataSetForBooking("select HotelPhone,HotelFax,HotelEmail,HotelName,HotelWebsiteUrl,HotelAddress,City AS HotelCity,HotelCountry AS HotelSid,HotelImage,HotelImage2,HotelId,(select Max(RatePlanCode) from mRatePlan where HotelId = m.HotelId) as RatePlanCode from mHotel m where HotelId in (" + Hotels + ") Order By HotelName");
+                dsHotels = wbs.GetDataSetForBooking("select HotelPhone,HotelFax,HotelEmail,HotelName,HotelWebsiteUrl,HotelAddress,City AS HotelCity,HotelCountry AS HotelSid,HotelImage,HotelImage2,HotelId,(select Max(RatePlanCode) from mRatePlan where HotelId = m.HotelId) as RatePlanCode from mHotel m where HotelId in (" + Hotels + ") Order By HotelName");
             }
             if (WebService.DBInterface == "data source=203.0.113.10,1444;initial catalog=HotelDb;uid=dbuser;password=<password>;persist security info=True;")
             {
                 pCode = "Select HotelName,HotelId,HotelAddress,HotelEmail,HotelPhone,HotelFax,HotelDescription,Landmark,HotelCountry as Country,City as State,HotelWebsiteUrl,HotelImage,HotelImage2,HotelMap,ReceptionTel,HotelInventoryId from mHotel where City = '" + SqlText(city) + "'";
-                dsImage = WS.GetDataSet(pCode);
+                dsHotels = WS.GetDataSet(pCode);
             }
-            DG_Hotel.DataSource = dsImage;
+            DG_Hotel.DataSource = dsHotels;
             DG_Hotel.DataBind();
             lbl_country.Text = HttpUtility.HtmlEncode(split[0]);
             lblMsg.Text = DG_Hotel.Items.Count.ToString() + " Hotel(s) in " + lbl_country.Text + " as per your request";
@@ -182,15 +182,15 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
             {
                 Hotels = "select Distinct h.HotelId from mHotel h, mRoomType rt where h.HotelId = rt.HotelId";
                 pCode = "exec spu_Hotelsearch_List '','','" + SqlText(IN) + "','" + SqlText(OUT) + "','1','" + Hotels + "'";
-                dsImage = wbs.GetDataSetForBooking("select HotelPhone,HotelFax,HotelEmail,HotelName,HotelWebsiteUrl,HotelAddress,City AS HotelCity,HotelCountry AS HotelSid,HotelImage,HotelImage2,HotelId,(select Max(RatePlanCode) from mRatePlan where HotelId = m.HotelId) as RatePlanCode from mHotel m where HotelId in (" + Hotels + ") Order By HotelName");
+                dsHotels = wbs.GetDataSetForBooking("select HotelPhone,HotelFax,HotelEmail,HotelName,HotelWebsiteUrl,HotelAddress,City AS HotelCity,HotelCountry AS HotelSid,HotelImage,HotelImage2,HotelId,(select Max(RatePlanCode) from mRatePlan where HotelId = m.HotelId) as RatePlanCode from mHotel m where HotelId in (" + Hotels + ") Order By HotelName");
             }
             if (WebService.DBInterface == "data source=203.0.113.10,1444;initial catalog=HotelDb;uid=dbuser;password=<password>;persist security info=True;")
             {
                 pCode = "Select HotelName,HotelId,HotelAddress,HotelEmail,HotelPhone,HotelFax,HotelDescription,Landmark,HotelCountry,HotelCountry as Country,City as State,HotelWebsiteUrl,HotelImage,HotelImage2,HotelMap,ReceptionTel,HotelInventoryId from mHotel";
-                dsImage = wbs.GetDataSetForBooking("Select HotelName,HotelId,HotelAddress,HotelEmail,HotelPhone,HotelFax,HotelDescription,Landmark,HotelCountry,HotelCountry as Country,City as State,HotelWebsiteUrl,HotelImage,HotelImage2,HotelMap,ReceptionTel,HotelInventoryId from mHotel");
+                dsHotels = wbs.GetDataSetForBooking("Select HotelName,HotelId,HotelAddress,HotelEmail,HotelPhone,HotelFax,HotelDescription,Landmark,HotelCountry,HotelCountry as Country,City as State,HotelWebsiteUrl,HotelImage,HotelImage2,HotelMap,ReceptionTel,HotelInventoryId from mHotel");
             }
 
-            DG_Hotel.DataSource = dsImage;
+            DG_Hotel.DataSource = dsHotels;
             DG_Hotel.DataBind();
             lbl_country.Text = "All Hotel";
             lblMsg.Text = DG_Hotel.Items.Count.ToString() + " Hotel as per your request";
@@ -227,12 +227,12 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
             if (WebService.DBInterface != "data source=203.0.113.10,7970;initial catalog=HotelDbAlt;uid=dbuser;password=<password>;persist security info=True;")
             {
                 string SQL1 = "Select Distinct(HotelId), RatePlanCode,CutOffDay,ReleasePeriod from mRatePlan  where HotelId='" + SqlText(e.Item.Cells[0].Text.Trim()) + "' and RatePlanCode IN (Select Max(Distinct RateplanCode) From mRatePlan where HotelId='" + SqlText(e.Item.Cells[0].Text.Trim()) + "')";
-                selectProc = WS.GetDataSetForBooking(SQL1);
+                ratePlan = WS.GetDataSetForBooking(SQL1);
             }
             else
             {
                 string SQL1 = "Select Distinct(HotelId), RatePlanCode,CutOffDay,ReleasePeriod from mRatePlan  where HotelId='" + SqlText(e.Item.Cells[0].Text.Trim()) + "'";
-                selectProc = WS.GetDataSetForBooking(SQL1);
+                ratePlan = WS.GetDataSetForBooking(SQL1);
             }
 
 
@@ -249,20 +249,20 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
 
                 TimeSpan ts = CalDateInfo - Convert.ToDateTime(DateTime.Now.ToString("yyyy/MM/dd"));
                 timediff = Math.Round(Convert.ToDecimal(ts.TotalDays), 0);
-                if (selectProc.Tables[0].Rows.Count > 0 && Convert.ToInt32(selectProc.Tables[0].Rows[0]["ReleasePeriod"].ToString()) != 0)
+                if (ratePlan.Tables[0].Rows.Count > 0 && Convert.ToInt32(ratePlan.Tables[0].Rows[0]["ReleasePeriod"].ToString()) != 0)
                 {
-                    if (Convert.ToInt32(selectProc.Tables[0].Rows[0]["ReleasePeriod"].ToString()) < 0)
+                    if (Convert.ToInt32(ratePlan.Tables[0].Rows[0]["ReleasePeriod"].ToString()) < 0)
                     {
                         Response.Write("<script language='JavaScript'>alert('Sorry Booking Is Not Available For Selected Dates As Per Your Request.');</script>");
                         return;
                     }
-                    int value2 = Convert.ToInt32(selectProc.Tables[0].Rows[0]["ReleasePeriod"].ToString());
+                    int releasePeriod = Convert.ToInt32(ratePlan.Tables[0].Rows[0]["ReleasePeriod"].ToString());
                     try
                     {
-                        int CutOffDay = Convert.ToInt32(selectProc.Tables[0].Rows[0]["CutOffDay"].ToString());
+                        int CutOffDay = Convert.ToInt32(ratePlan.Tables[0].Rows[0]["CutOffDay"].ToString());
                         if (timediff > 0)
                         {
-                            if (Convert.ToInt32(timediff) < Convert.ToInt32(selectProc.Tables[0].Rows[0]["ReleasePeriod"].ToString()))
+                            if (Convert.ToInt32(timediff) < Convert.ToInt32(ratePlan.Tables[0].Rows[0]["ReleasePeriod"].ToString()))
                             {
                                 Response.Write("<script language='JavaScript'>alert('Sorry Booking Is Not Available For Selected Dates As Per Your Request.');</script>");
                                 return;
@@ -276,7 +276,7 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
                                 }
                             }
                         }
-                        else if (timediff < value2)
+                        else if (timediff < releasePeriod)
                         {
                             Response.Write("<script language='JavaScript'>alert('Sorry Booking Is Not Available For Selected Dates As Per Your Request.');</script>");
                             return;
@@ -292,10 +292,10 @@ public partial class CustomerSearchBanquet : System.Web.UI.Page
                     {
                         try
                         {
-                            int value3 = Convert.ToInt32(selectProc.Tables[0].Rows[0]["ReleasePeriod"].ToString());
-                            int CutOffDay = Convert.ToInt32(selectProc.Tables[0].Rows[0]["CutOffDay"].ToString());
+                            int fallbackReleasePeriod = Convert.ToInt32(ratePlan.Tables[0].Rows[0]["ReleasePeriod"].ToString());
+                            int CutOffDay = Convert.ToInt32(ratePlan.Tables[0].Rows[0]["CutOffDay"].ToString());
 
-                            if (Convert.ToInt32(timediff) < value3)
+                            if (Convert.ToInt32(timediff) < fallbackReleasePeriod)
                             {
                                 Response.Write("<script language='JavaScript'>alert('Sorry Booking Is Not Available For Selected Dates As Per Your Request ');</script>");
                                 return;
